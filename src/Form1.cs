@@ -53,7 +53,7 @@ namespace PokemonDC
             // 25x25 matches the map files and the 0..24 bounds checked when moving.
             obstaculo = new int[25, 25];
             coordenadas = new Point(500, 500);
-            music = new System.Media.SoundPlayer("Musica\\music.wav");
+            music = new System.Media.SoundPlayer("Musica/music.wav");
             musica = true;
             opcaoMapa = 1;
 
@@ -596,7 +596,7 @@ namespace PokemonDC
         private void button_carregarJogo_Click(object sender, EventArgs e)
         {
             //Verifica se o jogador tem salvo algo
-            if(File.Exists("lists\\info.txt")&&File.Exists("lists\\main.txt")&&File.Exists("lists\\others.txt"))
+            if(File.Exists("lists/info.txt")&&File.Exists("lists/main.txt")&&File.Exists("lists/others.txt"))
             { 
                 LeDados();
                 GeraPokemonsBatalhas();
@@ -715,7 +715,7 @@ namespace PokemonDC
             }
             // ReadAllLines throws if the file is missing. The constructor reads map 1, so the form
             // cannot be created without it.
-            list = System.IO.File.ReadAllLines("Mapas\\"+mapaDeletra+".txt");
+            list = System.IO.File.ReadAllLines("Mapas/"+mapaDeletra+".txt");
         
             // Each line is one row y (vez) and each number one column x (a), so obstaculo is
             // indexed [x, y] like the player position. A file holds at most 25 rows of 25
@@ -769,7 +769,7 @@ namespace PokemonDC
             int vez = 0;
             string[] list;
 
-            list = System.IO.File.ReadAllLines("lists\\info.txt");
+            list = System.IO.File.ReadAllLines("lists/info.txt");
         
             foreach (string linha in list)
             {
@@ -796,7 +796,7 @@ namespace PokemonDC
             }
 
             vez = 0;
-            list = System.IO.File.ReadAllLines("lists\\main.txt");
+            list = System.IO.File.ReadAllLines("lists/main.txt");
         
             foreach (string linha in list)
             {
@@ -823,7 +823,7 @@ namespace PokemonDC
             }
 
             vez = 0;
-            list = System.IO.File.ReadAllLines("lists\\others.txt");
+            list = System.IO.File.ReadAllLines("lists/others.txt");
 
             foreach (string linha in list)
             {
@@ -1344,10 +1344,10 @@ namespace PokemonDC
         {
             string pasta = AppDomain.CurrentDomain.BaseDirectory.ToString();
 
-            FileInfo info = new FileInfo(pasta+"\\lists\\info.txt");
+            FileInfo info = new FileInfo(pasta+"/lists/info.txt");
             // The file is deleted before it is opened in append mode, so it holds only this save.
             info.Delete();
-            StreamWriter sw = new StreamWriter(pasta + "\\lists\\info.txt", true);
+            StreamWriter sw = new StreamWriter(pasta + "/lists/info.txt", true);
             // This line order must match the order LeDados reads.
             sw.WriteLine(player.Get_genero());
             sw.WriteLine(money.ToString());
@@ -1356,9 +1356,9 @@ namespace PokemonDC
             sw.WriteLine(ultraball.ToString());
             sw.Close();
 
-            info = new FileInfo(pasta + "\\lists\\main.txt");
+            info = new FileInfo(pasta + "/lists/main.txt");
             info.Delete();
-            sw = new StreamWriter(pasta + "\\lists\\main.txt", true);
+            sw = new StreamWriter(pasta + "/lists/main.txt", true);
 
             bool temPok=true;
             Pokemon aux = new Pokemon();
@@ -1375,9 +1375,9 @@ namespace PokemonDC
             }
             sw.Close();
 
-            info = new FileInfo(pasta + "\\lists\\others.txt");
+            info = new FileInfo(pasta + "/lists/others.txt");
             info.Delete();
-            sw = new StreamWriter(pasta + "\\lists\\others.txt", true);
+            sw = new StreamWriter(pasta + "/lists/others.txt", true);
 
             temPok = true;
             aux = new Pokemon();

@@ -72,8 +72,8 @@ namespace PokemonDC
 
             //Inicia a imagem do fundo
             string path = AppDomain.CurrentDomain.BaseDirectory.ToString();
-            if (opcao == 1) fundo = new Bitmap(path + ("Sprites\\Fundo_PokemonDc.png"));
-            if (opcao == 2) fundo = new Bitmap(path + ("Sprites\\Fundo_Verde.png"));
+            if (opcao == 1) fundo = new Bitmap(path + ("Sprites/Fundo_PokemonDc.png"));
+            if (opcao == 2) fundo = new Bitmap(path + ("Sprites/Fundo_Verde.png"));
 
             //Objetos do mapa
             arvore = new Bitmap[6];
@@ -669,56 +669,56 @@ namespace PokemonDC
         private void LoadSprites()
         {
             string path = AppDomain.CurrentDomain.BaseDirectory.ToString();
-            indice = new Bitmap(path + ("Sprites\\indice.png"));
-            quad_branco = new Bitmap(path + ("Sprites\\Fundo_Branco.png"));
-            menu = new Bitmap(path + ("Sprites\\capa.png"));
-            professor = new Bitmap(path + ("Sprites\\professor.png"));
-            dialogo = new Bitmap(path + ("Sprites\\dialogo.png"));
-            faixa_branca = new Bitmap(path + ("Sprites\\faixa_branca.png"));
-            aparece = new Bitmap(path + ("Sprites\\aparece.png"));
-            nota = new Bitmap(path + ("Sprites\\nota.png"));
+            indice = new Bitmap(path + ("Sprites/indice.png"));
+            quad_branco = new Bitmap(path + ("Sprites/Fundo_Branco.png"));
+            menu = new Bitmap(path + ("Sprites/capa.png"));
+            professor = new Bitmap(path + ("Sprites/professor.png"));
+            dialogo = new Bitmap(path + ("Sprites/dialogo.png"));
+            faixa_branca = new Bitmap(path + ("Sprites/faixa_branca.png"));
+            aparece = new Bitmap(path + ("Sprites/aparece.png"));
+            nota = new Bitmap(path + ("Sprites/nota.png"));
 
 
             //Carregar Imagens Mapa-------------------------------
             for (int j = 0; j < 6; j++)
             {
-                    arvore[j] = new Bitmap(path + ("Sprites\\arvore" + Convert.ToString(j + 1) + ".png"));
+                    arvore[j] = new Bitmap(path + ("Sprites/arvore" + Convert.ToString(j + 1) + ".png"));
             }
             for (int j = 0; j < 4; j++)
             {
-                caminhoCantot[j] = new Bitmap(path + ("Sprites\\caminhoCantot" + Convert.ToString(j + 1) + ".png"));
+                caminhoCantot[j] = new Bitmap(path + ("Sprites/caminhoCantot" + Convert.ToString(j + 1) + ".png"));
             }
             for (int j = 0; j < 9; j++)
             {
-                caminhot[j] = new Bitmap(path + ("Sprites\\caminhot" + Convert.ToString(j + 1) + ".png"));
+                caminhot[j] = new Bitmap(path + ("Sprites/caminhot" + Convert.ToString(j + 1) + ".png"));
             }
             for (int j = 0; j < 3; j++)
             {
-                grama[j] = new Bitmap(path + ("Sprites\\grama" + Convert.ToString(j + 1) + ".png"));
+                grama[j] = new Bitmap(path + ("Sprites/grama" + Convert.ToString(j + 1) + ".png"));
             }
-            pedra = new Bitmap(path + ("Sprites\\pedra1.png"));
+            pedra = new Bitmap(path + ("Sprites/pedra1.png"));
             for (int j = 0; j < 2; j++)
             {
-                arbusto[j] = new Bitmap(path + ("Sprites\\arbusto" + Convert.ToString(j + 1) + ".png"));
+                arbusto[j] = new Bitmap(path + ("Sprites/arbusto" + Convert.ToString(j + 1) + ".png"));
             }
             for (int j = 0; j < 13; j++)
             {
-                agua[j] = new Bitmap(path + ("Sprites\\agua" + Convert.ToString(j + 1) + ".png"));
+                agua[j] = new Bitmap(path + ("Sprites/agua" + Convert.ToString(j + 1) + ".png"));
             }
             for (int j = 0; j < 15; j++)
             {
-                casa[j] = new Bitmap(path + ("Sprites\\casa" + Convert.ToString(j + 1) + ".png"));
+                casa[j] = new Bitmap(path + ("Sprites/casa" + Convert.ToString(j + 1) + ".png"));
             }
             for (int j = 0; j < 4; j++)
             {
-                seta[j] = new Bitmap(path + ("Sprites\\seta" + Convert.ToString(j + 1) + ".png"));
+                seta[j] = new Bitmap(path + ("Sprites/seta" + Convert.ToString(j + 1) + ".png"));
             }
 
             //Personagem
             for (int j = 0; j < 12; j++)
             {
-                garoto[j] = new Bitmap(path + ("Sprites\\personagem1\\garoto" + Convert.ToString(j + 1) + ".png"));
-                garota[j] = new Bitmap(path + ("Sprites\\personagem2\\garota" + Convert.ToString(j + 1) + ".png"));
+                garoto[j] = new Bitmap(path + ("Sprites/personagem1/garoto" + Convert.ToString(j + 1) + ".png"));
+                garota[j] = new Bitmap(path + ("Sprites/personagem2/garota" + Convert.ToString(j + 1) + ".png"));
             }
 
             //Pokemons
@@ -739,11 +739,11 @@ namespace PokemonDC
                 {
                     // Here the file number equals the array index, with no +1 as in the other
                     // loops.
-                    pokemons[j] = new Bitmap(path + ("Sprites\\Pokemons\\" + Convert.ToString(j) + ".png"));
+                    pokemons[j] = new Bitmap(path + ("Sprites/Pokemons/" + Convert.ToString(j) + ".png"));
                 }
                 else
                 {
-                    pokemons[j] = new Bitmap(path + ("Sprites\\Pokemons\\0.png"));
+                    pokemons[j] = new Bitmap(path + ("Sprites/Pokemons/0.png"));
                 }
             }
 
@@ -751,7 +751,7 @@ namespace PokemonDC
             //Pokebolas
             for(int j = 0; j < 3; j++)
             {
-                pokebola[j] = new Bitmap(path + ("Sprites\\pokebola" + Convert.ToString(j + 1) + ".png"));
+                pokebola[j] = new Bitmap(path + ("Sprites/pokebola" + Convert.ToString(j + 1) + ".png"));
             }
         }
     }
