@@ -538,10 +538,11 @@ namespace PokemonDC
                 restante.Insere(primeiro, 0);
 
                 //Deixa na mesma ordem das listas
-                comboBox2.Items.Insert(0, comboBox1.SelectedItem);
-                comboBox1.Items.Insert(0, comboBox2.SelectedItem);
-                comboBox1.Items.Remove(comboBox1.SelectedItem);
-                comboBox2.Items.Remove(comboBox2.SelectedItem);
+                object item1 = comboBox1.SelectedItem, item2 = comboBox2.SelectedItem;
+                comboBox1.Items.Remove(item1);
+                comboBox2.Items.Remove(item2);
+                comboBox2.Items.Insert(0, item1);
+                comboBox1.Items.Insert(0, item2);
             }
             else
             {
