@@ -2330,21 +2330,25 @@ namespace PokemonDC
                             //Como a variavel ataca é referência ela é alterada sozinha até na lista todos
                             //No caso das listas que estão na tela do personagem é preciso retirar, alterar
                             //e reinserir
-                            Pokemon aux2 = new Pokemon();
-                            // The levelled creature moves to the front of principais and comboBox1
-                            // together, so the list index and the combo index keep naming the same
-                            // creature. PokemonEscolhido then becomes 0, so a second level-up in
-                            // the same loop moves the same entry again.
-                            principais.RetiraPorIndex(PokemonEscolhido, ref aux2);
-                            principais.Insere(aux2, 0);
-                            todos.Insere(aux2, 0);
-                            comboBox1.Items.RemoveAt(PokemonEscolhido);
-                            comboBox1.Items.Insert(0, aux2.ID_Por_Nome(aux2.Get_id()) + " - LVL: " + aux2.Get_level().ToString());
+                            // Só o pokemon do jogador está nas listas da tela
+                            if (quemAtaca == "player")
+                            {
+                                Pokemon aux2 = new Pokemon();
+                                // The levelled creature moves to the front of principais and comboBox1
+                                // together, so the list index and the combo index keep naming the same
+                                // creature. PokemonEscolhido then becomes 0, so a second level-up in
+                                // the same loop moves the same entry again.
+                                principais.RetiraPorIndex(PokemonEscolhido, ref aux2);
+                                principais.Insere(aux2, 0);
+                                todos.Insere(aux2, 0);
+                                comboBox1.Items.RemoveAt(PokemonEscolhido);
+                                comboBox1.Items.Insert(0, aux2.ID_Por_Nome(aux2.Get_id()) + " - LVL: " + aux2.Get_level().ToString());
                             
-                            comboBox3.Items.Remove(nome);
-                            comboBox3.Items.Insert(0, aux2.ID_Por_Nome(aux2.Get_id()) + " - LVL: " + aux2.Get_level().ToString());
-                            aux2 = new Pokemon();
-                            PokemonEscolhido = 0;
+                                comboBox3.Items.Remove(nome);
+                                comboBox3.Items.Insert(0, aux2.ID_Por_Nome(aux2.Get_id()) + " - LVL: " + aux2.Get_level().ToString());
+                                aux2 = new Pokemon();
+                                PokemonEscolhido = 0;
+                            }
                         }
                     }
                     // Clearing spawn after a knockout removes the encounter from the map.
