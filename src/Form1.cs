@@ -1944,6 +1944,7 @@ namespace PokemonDC
             timer_menu.Enabled = true;
             batalhaComSpawn = "";
             batalhaAba = "";
+            quemMorreu = "";
             botaoJaGerado = 0;
             richTextBox1.Enabled = false;
             richTextBox1.Visible = false;
