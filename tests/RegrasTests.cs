@@ -1,0 +1,91 @@
+using Xunit;
+
+namespace PokemonDC.Tests
+{
+    public class RegrasTests
+    {
+        [Fact]
+        public void Lista_insere_na_cabeca_renumera_e_retira_por_indice_e_valor()
+        {
+            var lista = new Lista();
+            foreach (int v in new[] { 10, 20, 30, 40 })
+                lista.Insere(v, 7);
+            // Cabeca 40 no indice 0, ..., 10 no indice 3.
+            Assert.True(lista.Busca(3));
+            Assert.False(lista.Busca(4));
+
+            int valor = -1;
+            lista.RetiraPorIndex(0, ref valor);
+            Assert.Equal(40, valor);
+            lista.RetiraPorIndex(1, ref valor);
+            Assert.Equal(20, valor);
+            Assert.False(lista.Busca(2));
+            lista.RetiraPorIndex(5, ref valor);
+            Assert.Equal(20, valor);
+
+            lista.RetiraPorValor(10, null);
+            Assert.Equal(1, lista.TamanhoLista());
+            lista.RetiraPorIndex(0, ref valor);
+            Assert.Equal(30, valor);
+            Assert.True(lista.Vazia());
+        }
+
+        [Fact]
+        public void ListaPK_insere_renumera_retira_e_busca()
+        {
+            var lista = new ListaPK();
+            var a = new Pokemon(1, 5);
+            var b = new Pokemon(4, 5);
+            var c = new Pokemon(7, 5);
+            foreach (Pokemon p in new[] { a, b, c })
+                lista.Insere(p, 9);
+            Assert.Equal(new[] { c, b, a }, Jogo.Itens(lista));
+
+            Pokemon retirado = null;
+            lista.RetiraPorIndex(1, ref retirado);
+            Assert.Same(b, retirado);
+            Assert.Equal(new[] { c, a }, Jogo.Itens(lista));
+
+            bool achou = true;
+            lista.RetornaPokemon(2, ref retirado, ref achou);
+            Assert.False(achou);
+            Assert.Same(b, retirado);
+
+            lista.RetiraPorValor(c);
+            Assert.Equal(new[] { a }, Jogo.Itens(lista));
+            Assert.False(lista.BuscaPorValor(c));
+            Assert.True(lista.BuscaPorValor(a));
+        }
+
+        [Fact]
+        public void Modificador_de_tipo_dobra_corta_e_anula()
+        {
+            var p = new Pokemon();
+            Assert.Equal(2, p.Calcula_Modificador(2, 4));
+            Assert.Equal(0.5, p.Calcula_Modificador(2, 3));
+            Assert.Equal(0, p.Calcula_Modificador(1, 14));
+            Assert.Equal(1, p.Calcula_Modificador(2, 0));
+        }
+
+        [Fact]
+        public void Ids_desconhecidos_dao_nomes_vazios()
+        {
+            var p = new Pokemon();
+            int poder = 5, elemento = 5;
+            Assert.Equal("--", p.Golpe_Para_String(999, ref poder, ref elemento));
+            Assert.Equal(new[] { 0, 0 }, new[] { poder, elemento });
+            Assert.Equal("", p.Elemento_Para_Sting(99));
+            Assert.Equal("------", p.ID_Por_Nome(10));
+        }
+
+        [Fact]
+        public void MapaEmObjeto_bloqueia_arvores_casas_e_agua_e_libera_grama_caminho_e_setas()
+        {
+            Form1 form = Jogo.Novo();
+            foreach (int livre in new[] { 1, 16, 25, 54, 57 })
+                Assert.Equal(0, form.Chama("MapaEmObjeto", livre));
+            foreach (int bloqueado in new[] { 0, 17, 24, 26, 53, 58, -1 })
+                Assert.Equal(1, form.Chama("MapaEmObjeto", bloqueado));
+        }
+    }
+}
