@@ -16,6 +16,13 @@ namespace PokemonDC.Tests
             Assert.Equal(625, form.Get<Lista>("mapa1").TamanhoLista());
         }
 
+        /// <summary>Um passo e o tick do mundo, que troca de mapa nas saidas.</summary>
+        static void Sai(Form1 form, Keys tecla)
+        {
+            form.Anda(tecla);
+            form.Clica("timer1_Tick");
+        }
+
         [Fact]
         public void Andar_move_um_tile_a_arvore_bloqueia_e_as_saidas_trocam_de_mapa()
         {
@@ -37,22 +44,17 @@ namespace PokemonDC.Tests
 
             player.Set_posX(23);
             player.Set_posY(20);
-            form.Anda(Keys.D);
-            form.Clica("timer1_Tick");
+            Sai(form, Keys.D);
             Posicao(form, 1, 20, 2);
-            form.Anda(Keys.A);
-            form.Clica("timer1_Tick");
+            Sai(form, Keys.A);
             Posicao(form, 23, 20, 1);
-            form.Anda(Keys.D);
-            form.Clica("timer1_Tick");
+            Sai(form, Keys.D);
 
             player.Set_posX(4);
             player.Set_posY(1);
-            form.Anda(Keys.W);
-            form.Clica("timer1_Tick");
+            Sai(form, Keys.W);
             Posicao(form, 4, 23, 3);
-            form.Anda(Keys.S);
-            form.Clica("timer1_Tick");
+            Sai(form, Keys.S);
             Posicao(form, 4, 1, 2);
         }
 
