@@ -192,6 +192,8 @@ namespace PokemonDC
                 button_Inventario.Visible = true;
                 button_Pokemons.Visible = true;
                 button_musica.Visible = true;
+                //Foco num botão visível, senão as teclas WASD não chegam ao Form1_KeyDown
+                button_Inventario.Focus();
 
                 button_carregarJogo.Enabled = false;
                 button_novoJogo.Enabled = false;

@@ -93,6 +93,27 @@ namespace PokemonDC.Tests
         }
 
         [Fact]
+        public void Depois_do_nocaute_e_Continuar_o_foco_volta_a_um_botao_do_mundo()
+        {
+            Form1 form = Jogo.Carregado(Info, "4 6\n", "");
+            form.Show();
+            var fraco = new Pokemon(16, 4);
+            fraco.Set_lifeAtual(1);
+            fraco.Set_speed(0);
+            form.Luta(fraco, 0);
+            // O clique do mouse poe o foco no golpe, que o nocaute esconde e remove.
+            form.Get<Button[]>("selAtk")[0].Focus();
+            form.Clica("selAtk1_click");
+            form.Clica("continuar_click");
+            form.Clica("timer_menu_Tick");
+
+            // No Mono as teclas chegam ao Form1_KeyDown pelo controle com foco.
+            Control foco = form.ActiveControl;
+            Assert.True(foco != null && foco.Visible && foco.Enabled);
+            form.Close();
+        }
+
+        [Fact]
         public void Desmaiado_nao_luta_e_com_todos_desmaiados_a_luta_e_largada()
         {
             Form1 form = Jogo.Carregado(Info, "4 6\n7 6\n", "");
