@@ -1993,7 +1993,7 @@ namespace PokemonDC
                 case 29: retorno = "Psychic"; poder = 100; elemento = 6; break;
                 case 30: retorno = "Flamethrower"; poder = 90; elemento = 2; break;
                 case 31: retorno = "Mud Shot"; poder = 55; elemento = 11; break;
-                case 32: retorno = "Bubble Beam"; poder = 65; elemento = 4; break;
+                case 32: retorno = "Bubble Beam"; poder = 65; elemento = 3; break;
                 case 33: retorno = "Confusion"; poder = 50; elemento = 6; break;
                 case 34: retorno = "Shadow Ball"; poder = 80; elemento = 14; break;
                 case 35: retorno = "Submission"; poder = 80; elemento = 8; break;
@@ -2017,7 +2017,7 @@ namespace PokemonDC
                 case 53: retorno = "Close Combat"; poder = 120; elemento = 8; break;
                 case 54: retorno = "Mega Punch"; poder = 80; elemento = 11; break;
                 case 55: retorno = "Dark Pulse"; poder = 80; elemento = 16; break;
-                case 56: retorno = "Ancient Power"; poder = 60; elemento = 12410; break;
+                case 56: retorno = "Ancient Power"; poder = 60; elemento = 12; break;
                 case 57: retorno = "Magical Leaf"; poder = 60; elemento = 4; break;
                 case 58: retorno = "Blizzard"; poder = 120; elemento = 7; break;
                 case 59: retorno = "Splash"; poder = 0; elemento = 1; break;
@@ -2182,7 +2182,7 @@ namespace PokemonDC
                     break;
 
                 case 12://PEDRA
-                    if (AdvElemento == 5 || AdvElemento == 12 || AdvElemento == 17)
+                    if (AdvElemento == 8 || AdvElemento == 11 || AdvElemento == 17)
                         modificador = 0.5;
                     else if (AdvElemento == 13 || AdvElemento == 2 || AdvElemento == 9 || AdvElemento == 7)
                         modificador = 2;
@@ -2191,7 +2191,7 @@ namespace PokemonDC
                     break;
 
                 case 13://INSETO
-                    if (AdvElemento == 5 || AdvElemento == 2 || AdvElemento == 9 || AdvElemento == 14 || AdvElemento == 10 || AdvElemento == 17)
+                    if (AdvElemento == 8 || AdvElemento == 2 || AdvElemento == 9 || AdvElemento == 14 || AdvElemento == 10 || AdvElemento == 17)
                         modificador = 0.5;
                     else if (AdvElemento == 16 || AdvElemento == 4 || AdvElemento == 6)
                         modificador = 2;
@@ -2229,9 +2229,9 @@ namespace PokemonDC
                     break;
 
                 case 17://ACO
-                    if (AdvElemento == 8 || AdvElemento == 9 || AdvElemento == 17 || AdvElemento == 3)
+                    if (AdvElemento == 2 || AdvElemento == 5 || AdvElemento == 17 || AdvElemento == 3)
                         modificador = 0.5;
-                    else if (AdvElemento == 16 || AdvElemento == 4 || AdvElemento == 6)
+                    else if (AdvElemento == 7 || AdvElemento == 12)
                         modificador = 2;
                     else
                         modificador = 1;

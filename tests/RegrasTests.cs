@@ -65,6 +65,21 @@ namespace PokemonDC.Tests
             Assert.Equal(0.5, p.Calcula_Modificador(2, 3));
             Assert.Equal(0, p.Calcula_Modificador(1, 14));
             Assert.Equal(1, p.Calcula_Modificador(2, 0));
+            // Pedra e inseto: lutador resiste, elétrico não; aço: resistido pelo elétrico, forte contra pedra.
+            Assert.Equal(new[] { 0.5, 1, 0.5, 1 }, new[] { p.Calcula_Modificador(12, 8), p.Calcula_Modificador(12, 5),
+                p.Calcula_Modificador(13, 8), p.Calcula_Modificador(13, 5) });
+            Assert.Equal(new[] { 0.5, 2, 1 }, new[] { p.Calcula_Modificador(17, 5), p.Calcula_Modificador(17, 12),
+                p.Calcula_Modificador(17, 8) });
+        }
+
+        [Fact]
+        public void Golpes_tem_o_elemento_do_nome()
+        {
+            var p = new Pokemon();
+            int poder = 0, bolha = 0, pedra = 0;
+            p.Golpe_Para_String(32, ref poder, ref bolha);
+            p.Golpe_Para_String(56, ref poder, ref pedra);
+            Assert.Equal(new[] { "Water", "Rock" }, new[] { p.Elemento_Para_Sting(bolha), p.Elemento_Para_Sting(pedra) });
         }
 
         [Fact]
