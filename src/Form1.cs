@@ -2266,7 +2266,7 @@ namespace PokemonDC
                 // by the type modifier against each of the defender's two elements. Example: level
                 // 10, power 50, atk equal to def, both modifiers 1 gives (4 + 2) * 50 * 1 / 50 =
                 // 6, plus 2 = 8 damage. With both modifiers at 2 it becomes 32.
-                retorno = (((((2 * ataca.Get_level() / 5) + 2) * retPot * (ataca.Get_atk() / defende.Get_def()) / 50) + 2) * eCapacidad) * eCapacidadeSegundo;
+                retorno = (((((2 * ataca.Get_level() / 5) + 2) * retPot * ((double)ataca.Get_atk() / defende.Get_def()) / 50) + 2) * eCapacidad) * eCapacidadeSegundo;
 
                 // Convert.ToInt32 rounds halves to the even neighbour, so 8.5 damage deals 8 and
                 // 9.5 deals 10. The log line below prints the same rounded value.

@@ -23,10 +23,10 @@ namespace PokemonDC.Tests
             Assert.Equal("batalha1", form.Get<string>("estagio"));
 
             // Ember (40, fogo) do Charmander L6, atk 12, na grama/veneno do Bulbasaur L4, def 10:
-            // ((2 * 6 / 5 + 2) * 40 * (12 / 10) / 50 + 2) * 2 * 1 = 10; speed 12 > 8, ataca antes.
+            // ((2 * 6 / 5 + 2) * 40 * (12 / 10.0) / 50 + 2) * 2 * 1 = 11,68, 12; speed 12 > 8, ataca antes.
             form.Clica("selAtk2_click");
-            Assert.Equal(17 - 10, bulbasaur.Get_lifeAtual());
-            Assert.StartsWith("Charmander usou Ember em Bulbasaur, causando 10 de dano.\nBulbasaur usou ", Relatorio(form));
+            Assert.Equal(17 - 12, bulbasaur.Get_lifeAtual());
+            Assert.StartsWith("Charmander usou Ember em Bulbasaur, causando 12 de dano.\nBulbasaur usou ", Relatorio(form));
             Assert.InRange(charmander.Get_lifeAtual(), 1, 19);
 
             form.Clica("selAtk2_click");
