@@ -652,7 +652,7 @@ namespace PokemonDC
 
                 auxEvolui = comboBox3.SelectedIndex;
                 comboBox3.ResetText();
-                todos.RetornaPokemon(comboBox3.SelectedIndex, ref aux, ref deuCerto);
+                todos.RetornaPokemon(auxEvolui, ref aux, ref deuCerto);
 
                 string texto = aux.Get_id()+" - "+aux.ID_Por_Nome(aux.Get_id());
                 Grande.DesenhaPokedex(aux, 550, 200);
