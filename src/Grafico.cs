@@ -366,7 +366,7 @@ namespace PokemonDC
 
             //Pens e brush
             Pen p1 = new Pen(cor);
-            SolidBrush brush = new SolidBrush(Color.Black);
+            SolidBrush brush = new SolidBrush(cor);
             Font fonte = new Font("Microsoft Sans Serif", fs, fontsy, GraphicsUnit.Point, 0);
 
             g1.DrawString(texto, fonte, brush, posX, posY);

@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Windows.Forms;
 using Xunit;
 
 namespace PokemonDC.Tests
@@ -101,6 +103,21 @@ namespace PokemonDC.Tests
                 Assert.Equal(0, form.Chama("MapaEmObjeto", livre));
             foreach (int bloqueado in new[] { 0, 17, 24, 26, 53, 58, -1 })
                 Assert.Equal(1, form.Chama("MapaEmObjeto", bloqueado));
+        }
+
+        [Fact]
+        public void Escreve_pinta_o_texto_na_cor_pedida()
+        {
+            Form1 form = Jogo.Novo();
+            Grafico grande = form.Get<Grafico>("Grande");
+            grande.Desenha_quad(0, 0, 100, 40, Color.White);
+            grande.Escreve("WWW", Color.Red, FontStyle.Bold, 20, 0, 0);
+            var imagem = (Bitmap)form.Get<PictureBox>("pictureBox1").Image;
+            bool vermelho = false;
+            for (int x = 0; x < 100; x++)
+                for (int y = 0; y < 40; y++)
+                    vermelho |= imagem.GetPixel(x, y).ToArgb() == Color.Red.ToArgb();
+            Assert.True(vermelho);
         }
     }
 }
