@@ -160,17 +160,21 @@ namespace PokemonDC
             }
             if (estagio == "mundoAberto")
             {
-                // contador is nonzero once the intro walk has run, so after a new game the last
-                // dialogue line stays up for 3 s before the world is drawn. A game loaded from the
-                // menu skips the pause. Sleep blocks the UI thread for that time.
+                // contador is nonzero only right after the intro walk, so after a new game the last
+                // dialogue line stays up for 3 s before the world is drawn, once. A game loaded
+                // from the menu skips the pause. Sleep blocks the UI thread for that time.
                 if (contador != 0)
+                {
                     System.Threading.Thread.Sleep(3000);
+                    contador = 0;
+                }
                 Grande.LimpaTela(2);
                 pictureBox2.Visible = true;
                 Grande.Desenha_quad(485, 83, 447, 485, Color.White);
                 Inventario();
                 music.Stop();
-                music.PlayLooping();
+                if (musica)
+                    music.PlayLooping();
 
 
                 // timer_menu switches itself off here. continuar_click switches it back on to
@@ -1121,7 +1125,9 @@ namespace PokemonDC
         //Aparecer Pokemon
         private void Adicionar_Button_Apareceu_Pokemon()
         {
-            // A new encounter button is created every time the world screen is built.
+            // A new encounter button is created every time the world screen is built; the old one
+            // is disposed, which also takes it off pictureBox1.
+            button_Apareceu_Pokemon.Dispose();
             button_Apareceu_Pokemon = new Button();
             button_Apareceu_Pokemon.Text = "";
             button_Apareceu_Pokemon.BackColor = Color.Transparent;
