@@ -102,6 +102,7 @@ namespace PokemonDC
             {
                 Graphics g = Graphics.FromImage(bitmap);
                 g.DrawImage(fundo, 0, 0);
+                g.Dispose();
 
                 tela.Image = bitmap;
             }
@@ -109,6 +110,7 @@ namespace PokemonDC
             {
                 Graphics g = Graphics.FromImage(bitmap);
                 g.DrawImage(fundo, 0, 0);
+                g.Dispose();
 
                 tela.Image = bitmap;
             }
@@ -116,6 +118,7 @@ namespace PokemonDC
             {
                 Graphics g = Graphics.FromImage(bitmap);
                 g.DrawImage(menu, 0, 0, 950, 600);
+                g.Dispose();
 
                 tela.Image = bitmap;
             }
@@ -123,6 +126,7 @@ namespace PokemonDC
             {
                 Graphics g = Graphics.FromImage(bitmap);
                 g.DrawImage(dialogo, 0, 0, 950, 600);
+                g.Dispose();
 
                 tela.Image = bitmap;
             }
@@ -133,6 +137,7 @@ namespace PokemonDC
         {
             Graphics g = Graphics.FromImage(bitmap);
             g.DrawImage(bit, x, y);
+            g.Dispose();
 
             tela.Image = bitmap;
         }
@@ -356,6 +361,7 @@ namespace PokemonDC
 
                 g1.DrawString("Comprar Pokebolas: ", fonte, brush, 540, 430);
             }
+            g1.Dispose();
         }
 
 
