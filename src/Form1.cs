@@ -651,14 +651,12 @@ namespace PokemonDC
             if (comboBox3.SelectedItem != null)
             {
                 Pokemon aux = new Pokemon();
-                ListaPK aux2 = new ListaPK();
                 bool deuCerto = false;
 
                 auxEvolui = comboBox3.SelectedIndex;
                 comboBox3.ResetText();
                 todos.RetornaPokemon(auxEvolui, ref aux, ref deuCerto);
 
-                string texto = aux.Get_id()+" - "+aux.ID_Por_Nome(aux.Get_id());
                 Grande.DesenhaPokedex(aux, 550, 200);
                 primeiro = aux;
 
@@ -1517,7 +1515,6 @@ namespace PokemonDC
         {
             Pokemon pokeRetorno = new Pokemon();
             Random e = new Random();
-            Random f = new Random();
             int apareceu;
             // The roll is 0..149. Each band of values gives one species, and any value outside
             // every band yields an empty creature (id 0), meaning no encounter.
@@ -1703,7 +1700,6 @@ namespace PokemonDC
                     ListaPK aux = new ListaPK();
                     ListaPK aux2, aux3;
                     Pokemon retorno = new Pokemon();
-                    Pokemon altruismo = new Pokemon();
 
                     Grande.DesenhaFrases(7);
                     Grande.Desenha_quad(40, 80, 870, 500, Color.White);
@@ -1806,7 +1802,6 @@ namespace PokemonDC
                 int tamanho = principais.TamanhoLista();
                 ListaPK aux = new ListaPK();
                 Pokemon retorno = new Pokemon();
-                Pokemon altruismo = new Pokemon();
 
                 Grande.DesenhaFrases(10);
                 Grande.Desenha_quad(40, 80, 870, 500, Color.White);
@@ -1883,7 +1878,6 @@ namespace PokemonDC
                 int tamanho = principais.TamanhoLista();
                 ListaPK aux = new ListaPK();
                 Pokemon retorno = new Pokemon();
-                Pokemon altruismo = new Pokemon();
 
                 Grande.DesenhaFrases(10);
                 Grande.Desenha_quad(40, 80, 870, 500, Color.White);
