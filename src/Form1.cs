@@ -728,12 +728,11 @@ namespace PokemonDC
             // token makes int.Parse throw.
             foreach (string linha in list)
             {
-                string namLin = linha;
                 int[] entrada;
 
                 string[] sa;
 
-                sa = namLin.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
+                sa = linha.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
 
                 entrada = new int[sa.Length];
 
@@ -778,12 +777,11 @@ namespace PokemonDC
         
             foreach (string linha in list)
             {
-                string namLin = linha;
                 int[] entrada;
 
                 string[] sa;
 
-                sa = namLin.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
+                sa = linha.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
 
                 entrada = new int[sa.Length];
 
@@ -805,12 +803,11 @@ namespace PokemonDC
         
             foreach (string linha in list)
             {
-                string namLin = linha;
                 int[] entrada;
 
                 string[] sa;
 
-                sa = namLin.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
+                sa = linha.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
 
                 entrada = new int[sa.Length];
 
@@ -832,12 +829,11 @@ namespace PokemonDC
 
             foreach (string linha in list)
             {
-                string namLin = linha;
                 int[] entrada;
 
                 string[] sa;
 
-                sa = namLin.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
+                sa = linha.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
 
                 entrada = new int[sa.Length];
 
@@ -2312,8 +2308,7 @@ namespace PokemonDC
                         // stats no longer change.
                         if (ataca.Get_level() < 100)
                         {
-                            Pokemon aux = ataca;
-                            todos.RetiraPorValor(aux);
+                            todos.RetiraPorValor(ataca);
                             ataca.Set_level(ataca.Get_level() + 1);
                             // The next threshold is 4 * L^3 / 5, so reaching beyond level 10 needs
                             // 800.
