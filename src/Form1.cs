@@ -1345,7 +1345,7 @@ namespace PokemonDC
 
         private void button_Salvar_Click(object sender, EventArgs e)
         {
-            string pasta = AppDomain.CurrentDomain.BaseDirectory.ToString();
+            string pasta = AppDomain.CurrentDomain.BaseDirectory;
 
             FileInfo info = new FileInfo(pasta+"/lists/info.txt");
             // The file is deleted before it is opened in append mode, so it holds only this save.

@@ -71,7 +71,7 @@ namespace PokemonDC
             rand = new Random();
 
             //Inicia a imagem do fundo
-            string path = AppDomain.CurrentDomain.BaseDirectory.ToString();
+            string path = AppDomain.CurrentDomain.BaseDirectory;
             if (opcao == 1) fundo = new Bitmap(path + ("Sprites/Fundo_PokemonDc.png"));
             if (opcao == 2) fundo = new Bitmap(path + ("Sprites/Fundo_Verde.png"));
 
@@ -187,10 +187,10 @@ namespace PokemonDC
                 "\nEXP: " + aux.Get_expAtual().ToString() + "/" + aux.Get_expTotal().ToString() +
                 "\nATK: " + aux.Get_atk().ToString() +
                 "\nDEF: " + aux.Get_def().ToString() +
-                "\n\nGolpe 1: " + aux.Golpe_Para_String(aux.Get_golpe1(), ref dano, ref nserangoD).ToString() +
-                "\nGolpe 2: " + aux.Golpe_Para_String(aux.Get_golpe2(), ref dano, ref nserangoD).ToString() +
-                "\nElemento: " + aux.Elemento_Para_Sting(aux.Get_elemento1()).ToString() +
-                "\nElemento: " + aux.Elemento_Para_Sting(aux.Get_elemento2()).ToString();
+                "\n\nGolpe 1: " + aux.Golpe_Para_String(aux.Get_golpe1(), ref dano, ref nserangoD) +
+                "\nGolpe 2: " + aux.Golpe_Para_String(aux.Get_golpe2(), ref dano, ref nserangoD) +
+                "\nElemento: " + aux.Elemento_Para_Sting(aux.Get_elemento1()) +
+                "\nElemento: " + aux.Elemento_Para_Sting(aux.Get_elemento2());
             g1.DrawString(texto, fonte, brush, 557, 305);
 
             tela.Image = bitmap;
@@ -674,7 +674,7 @@ namespace PokemonDC
         /// </summary>
         private void LoadSprites()
         {
-            string path = AppDomain.CurrentDomain.BaseDirectory.ToString();
+            string path = AppDomain.CurrentDomain.BaseDirectory;
             indice = new Bitmap(path + ("Sprites/indice.png"));
             quad_branco = new Bitmap(path + ("Sprites/Fundo_Branco.png"));
             menu = new Bitmap(path + ("Sprites/capa.png"));
