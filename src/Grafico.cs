@@ -162,7 +162,7 @@ namespace PokemonDC
         {
             string texto;
             int dano = 0;
-            int nserangoD = 0;
+            int elemento = 0;
             Graphics g1 = Graphics.FromImage(bitmap);
 
             //Pens e brush
@@ -187,8 +187,8 @@ namespace PokemonDC
                 "\nEXP: " + aux.Get_expAtual().ToString() + "/" + aux.Get_expTotal().ToString() +
                 "\nATK: " + aux.Get_atk().ToString() +
                 "\nDEF: " + aux.Get_def().ToString() +
-                "\n\nGolpe 1: " + aux.Golpe_Para_String(aux.Get_golpe1(), ref dano, ref nserangoD) +
-                "\nGolpe 2: " + aux.Golpe_Para_String(aux.Get_golpe2(), ref dano, ref nserangoD) +
+                "\n\nGolpe 1: " + aux.Golpe_Para_String(aux.Get_golpe1(), ref dano, ref elemento) +
+                "\nGolpe 2: " + aux.Golpe_Para_String(aux.Get_golpe2(), ref dano, ref elemento) +
                 "\nElemento: " + aux.Elemento_Para_Sting(aux.Get_elemento1()) +
                 "\nElemento: " + aux.Elemento_Para_Sting(aux.Get_elemento2());
             g1.DrawString(texto, fonte, brush, 557, 305);
